@@ -68,7 +68,7 @@ public partial class Agents_Default : System.Web.UI.Page
         if (e.CommandName == "showphotos")
         {
             AP.user_id = (int)Convert.ToInt16(e.CommandArgument.ToString());
-            Response.Redirect("photo.aspx?PID=" + AP.user_id);
+            Response.Redirect("~/Telent/Default.aspx?PID=" + AP.user_id);
         }
         if (e.CommandName == "sendmail")
         {

@@ -35,6 +35,10 @@ public class AuditionBuilderProperty
     {
         return Query("select * from photo where user_id=?", AP.user_id);
     }
+    public DataTable GetProfilebyUserid(AuditionBuilderProperty AP)
+    {
+        return Query("select * from users where user_id=?", AP.user_id);
+    }
     public void SendMail(int logid, int tid, string msg)
     {
         new SmtpClient().Send(Email(logid), Email(tid), "Audition Builder", msg);
