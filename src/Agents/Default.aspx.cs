@@ -15,7 +15,7 @@ public partial class Agents_Default : System.Web.UI.Page
     AuditionBuilderProperty AP = new AuditionBuilderProperty();
     protected void Page_Load(object sender, EventArgs e)
     {
-        if (!IsPostBack)
+        if (!IsPostBack || Session["userid"] == null)
         {
             if (Session["userid"] != null)
             {
@@ -48,7 +48,7 @@ public partial class Agents_Default : System.Web.UI.Page
 
     private void FillTalentGrid()
     {
-        GridView1.DataSource = AP.GetTalentbyProjectid((int)Convert.ToInt16(DropDownList1.SelectedItem.Value));
+        GridView1.DataSource = AP.GetTalentbyProjectid((int)Convert.ToInt32(DropDownList1.SelectedItem.Value));
         GridView1.DataBind();
     }
 
@@ -62,12 +62,12 @@ public partial class Agents_Default : System.Web.UI.Page
     {
         if (e.CommandName == "moreinfo")
         {
-            AP.user_id = (int)Convert.ToInt16(e.CommandArgument.ToString());
+            AP.user_id = (int)Convert.ToInt32(e.CommandArgument.ToString());
             Response.Redirect("viewprofile.aspx?UID=" + AP.user_id);
         }
         if (e.CommandName == "showphotos")
         {
-            AP.user_id = (int)Convert.ToInt16(e.CommandArgument.ToString());
+            AP.user_id = (int)Convert.ToInt32(e.CommandArgument.ToString());
             Response.Redirect("~/Telent/Default.aspx?PID=" + AP.user_id);
         }
         if (e.CommandName == "sendmail")
@@ -78,9 +78,9 @@ public partial class Agents_Default : System.Web.UI.Page
         if (e.CommandName == "sortlist")
         {
             string[] s = e.CommandArgument.ToString().Split(',');
-            AP.talent_id = (int)Convert.ToInt16(s[0]);
-            AP.project_id = (int)Convert.ToInt16(s[1]);
-            AP.agent_id = (int)Convert.ToInt16(Session["userid"].ToString());
+            AP.talent_id = (int)Convert.ToInt32(s[0]);
+            AP.project_id = (int)Convert.ToInt32(s[1]);
+            AP.agent_id = (int)Convert.ToInt32(Session["userid"].ToString());
             if (AP.CheckSortlistbyAgent(AP).Rows.Count > 0)
             {
                 ScriptManager.RegisterStartupScript(this, GetType(), "showalert", "alert('Talent Already sortlisted for this project');", true);
@@ -94,8 +94,8 @@ public partial class Agents_Default : System.Web.UI.Page
     }
     protected void sdbtn_Click(object sender, EventArgs e)
     {
-        int logid = Convert.ToInt16(Session["userid"].ToString());
-        int tid = Convert.ToInt16(Session["tid"].ToString());
+        int logid = Convert.ToInt32(Session["userid"].ToString());
+        int tid = Convert.ToInt32(Session["tid"].ToString());
         String msg = sdmsg.Text;
         AP.SendMail(logid, tid, msg);
         Response.Write("<script javascript>alert('Successfully Mail Send');</script>");

@@ -9,7 +9,7 @@ public partial class Agents_viewprofile : System.Web.UI.Page
         {
             Response.Redirect("~/Visitor/auditionbuilder.aspx");
         }
-        AP.user_id = Convert.ToInt16(Request.QueryString["UID"]);
+        AP.user_id = Convert.ToInt32(Request.QueryString["UID"]);
         DetailsView1.DataSource = AP.GetProfilebyUserid(AP);
         DetailsView1.DataBind();
     }

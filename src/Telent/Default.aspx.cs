@@ -31,8 +31,8 @@ public partial class Talents_Default : System.Web.UI.Page
     private void FillDataList()
     {
 
-        int id = Convert.ToInt16(Request.QueryString["PID"].ToString());
-        AP.user_id = (int)Convert.ToInt16(id);
+        int id = Convert.ToInt32(Request.QueryString["PID"].ToString());
+        AP.user_id = (int)Convert.ToInt32(id);
         DataList1.DataSource = AP.GetPhotosbyUserid(AP);
         DataList1.DataBind();
     }
