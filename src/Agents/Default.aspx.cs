@@ -48,7 +48,7 @@ public partial class Agents_Default : System.Web.UI.Page
 
     private void FillTalentGrid()
     {
-        GridView1.DataSource = AP.GetTalentbyProjectid((int)Convert.ToInt32(DropDownList1.SelectedItem.Value));
+        GridView1.DataSource = AP.GetTalentbyProjectid(Convert.ToInt32(DropDownList1.SelectedItem.Value));
         GridView1.DataBind();
     }
 
@@ -62,12 +62,12 @@ public partial class Agents_Default : System.Web.UI.Page
     {
         if (e.CommandName == "moreinfo")
         {
-            AP.user_id = (int)Convert.ToInt32(e.CommandArgument.ToString());
+            AP.user_id = Convert.ToInt32(e.CommandArgument.ToString());
             Response.Redirect("viewprofile.aspx?UID=" + AP.user_id);
         }
         if (e.CommandName == "showphotos")
         {
-            AP.user_id = (int)Convert.ToInt32(e.CommandArgument.ToString());
+            AP.user_id = Convert.ToInt32(e.CommandArgument.ToString());
             Response.Redirect("~/Telent/Default.aspx?PID=" + AP.user_id);
         }
         if (e.CommandName == "sendmail")
@@ -78,9 +78,9 @@ public partial class Agents_Default : System.Web.UI.Page
         if (e.CommandName == "sortlist")
         {
             string[] s = e.CommandArgument.ToString().Split(',');
-            AP.talent_id = (int)Convert.ToInt32(s[0]);
-            AP.project_id = (int)Convert.ToInt32(s[1]);
-            AP.agent_id = (int)Convert.ToInt32(Session["userid"].ToString());
+            AP.talent_id = Convert.ToInt32(s[0]);
+            AP.project_id = Convert.ToInt32(s[1]);
+            AP.agent_id = Convert.ToInt32(Session["userid"].ToString());
             if (AP.CheckSortlistbyAgent(AP).Rows.Count > 0)
             {
                 ScriptManager.RegisterStartupScript(this, GetType(), "showalert", "alert('Talent Already sortlisted for this project');", true);

@@ -31,8 +31,7 @@ public partial class Talents_Default : System.Web.UI.Page
     private void FillDataList()
     {
 
-        int id = Convert.ToInt32(Request.QueryString["PID"].ToString());
-        AP.user_id = (int)Convert.ToInt32(id);
+        AP.user_id = Convert.ToInt32(Request.QueryString["PID"].ToString());
         DataList1.DataSource = AP.GetPhotosbyUserid(AP);
         DataList1.DataBind();
     }
